@@ -55,7 +55,9 @@ namespace Tests
         {
             TextBox box = Find<TextBox>("DesiredAltitude");
             box.Focus();
+            Tick(1);
             box.Text = text;
+            Tick(1);
             Find<TrackBar>("KickForceTrack").Focus();
         }
 

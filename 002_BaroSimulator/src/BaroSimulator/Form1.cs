@@ -74,7 +74,8 @@ namespace MultiWiiSimulator {
       } else {  // User is controlling the throttle
         Copter.Throttle = ThrottleTrack.Value;
         ThrottleTrack.Enabled = ThrottleValue.Enabled = true;
-        DesiredAltitude.Text = "-";
+        if (!editingAltitude)
+          DesiredAltitude.Text = "-";
       }
       AltitudeHoldMarker.Visible = Copter.AltitudeHold;
       ThrottleValue.Text = Copter.Throttle.ToString();
