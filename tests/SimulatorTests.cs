@@ -63,6 +63,16 @@ namespace Tests
 
         double Altitude { get { return form.Copter.Position.Z; } }
 
+        // flies 20 s, then checks that the altitude stays put for one second more
+        double SteadyAltitude()
+        {
+            Tick(600);
+            double settled = Altitude;
+            Tick(30);
+            Assert.Equal(settled, Altitude, 2);
+            return settled;
+        }
+
         [Fact]
         public void ThrottleAboveHoverClimbsAndThrottleBackLands()
         {
@@ -99,10 +109,7 @@ namespace Tests
             Tick(90);
             double pressedAt = Altitude;
             Click("AltitudeHoldEnable");
-            Tick(600);
-            double settled = Altitude;
-            Tick(30);
-            Assert.Equal(settled, Altitude, 2);
+            double settled = SteadyAltitude();
             Assert.InRange(settled, pressedAt - 3, pressedAt);
             Assert.Equal(pressedAt.ToString("0.0"), Find<TextBox>("DesiredAltitude").Text);
         }
@@ -111,10 +118,7 @@ namespace Tests
         public void TypedAltitudeIsHeldAndANonNumberIsCleared()
         {
             TypeAltitude("30");
-            Tick(600);
-            double settled = Altitude;
-            Tick(30);
-            Assert.Equal(settled, Altitude, 2);
+            double settled = SteadyAltitude();
             Assert.InRange(settled, 27, 30);
 
             TypeAltitude("high");
