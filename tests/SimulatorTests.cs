@@ -63,10 +63,10 @@ namespace Tests
 
         double Altitude { get { return form.Copter.Position.Z; } }
 
-        // flies 20 s, then checks that the altitude stays put for one second more
+        // flies 30 s, then checks that the altitude stays put for one second more
         double SteadyAltitude()
         {
-            Tick(600);
+            Tick(900);
             double settled = Altitude;
             Tick(30);
             Assert.Equal(settled, Altitude, 2);
@@ -88,6 +88,8 @@ namespace Tests
             Tick(30);
             Assert.Equal(0, Altitude);
             Assert.Equal("0.0m", Find<Label>("TrueAltitudeReading").Text);
+            // the barometer has stopped the estimated velocity's fall as well
+            Assert.Equal(0, Find<AGauge>("Velocity").Value2);
         }
 
         [Fact]
@@ -134,7 +136,7 @@ namespace Tests
             Tick(300);
             double slow = form.Copter.Velocity.Z;
             Find<TrackBar>("VelocityTrack").Value = 100;
-            Tick(300);
+            Tick(600);
             double fast = form.Copter.Velocity.Z;
             Tick(30);
             Assert.Equal(fast, form.Copter.Velocity.Z, 2);

@@ -223,9 +223,9 @@ namespace MultiWiiSimulator
 
         private void ComputeEstimates()
         {
-            if (lbt - millis > 1000)
+            if (millis - lbt > 1000)
             {
-                double _dz = ((Baro - lbm) * Copter.CyclesPerSecond);
+                double _dz = ((Baro - lbm) * 1000 / (millis - lbt));
                 double vdelta = (_dz - vnot);
 
                 EstimatedVelocity.Z += vdelta;
