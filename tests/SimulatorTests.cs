@@ -215,12 +215,12 @@ namespace Tests
         public void PidSumsProportionalWindowedIntegralAndDerivativeTerms()
         {
             PID pid = new PID(2, 0.5, 1, 3);
-            Assert.Equal(2 + 0 - 1, pid.Compute(1));
-            Assert.Equal(6 + 0.5 * 1 - 2, pid.Compute(3));
+            Assert.Equal(2 + 0 + 1, pid.Compute(1));
+            Assert.Equal(6 + 0.5 * 1 + 2, pid.Compute(3));
             pid.Compute(3);
             pid.Compute(3);
             // the first error has left the three-sample window
-            Assert.Equal(10 + 0.5 * 9 - 2, pid.Compute(5));
+            Assert.Equal(10 + 0.5 * 9 + 2, pid.Compute(5));
             Assert.Equal(4.5, pid.I);
             Assert.Equal(2, pid.D);
         }

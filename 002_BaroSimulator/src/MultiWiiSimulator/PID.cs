@@ -39,7 +39,7 @@ namespace MultiWiiSimulator
             for (int i = 0; i < history.Length - 1; i++)
                history[i] = history[i + 1];
             history[history.Length - 1] = Error;
-            return Output = (P + I - D);
+            return Output = (P + I + D);
         }
 
         public void DebugPrint(string name = "")
