@@ -19,6 +19,8 @@ namespace MultiWiiSimulator {
     // Initialize the Copter and attach the GUI element to its attributes
     public void Reset() {
       Copter = new Copter();
+      kickForce = 0;
+      AltitudeHoldEnable.BackColor = Color.Gainsboro;
       VelocityTrack.Minimum = (int)-Copter.MaxVelocity * 10;
       VelocityTrack.Maximum = (int)Copter.MaxVelocity * 10;
       VelocityTrack.TickFrequency = (int)Copter.MaxVelocity * 10 / 15;  // number of ticks for scale
