@@ -149,7 +149,8 @@ namespace Tests
         {
             Click("KickCopter");
             Tick(1);
-            Assert.True(Altitude > 1);
+            // the slider's 5.0 lifts it 5/30 m in the first cycle, less what gravity takes
+            Assert.InRange(Altitude, 0.1, 0.2);
             Tick(100);
             Assert.Equal(0, Altitude);
             Tick(30);

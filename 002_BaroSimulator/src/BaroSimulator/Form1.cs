@@ -154,7 +154,7 @@ namespace MultiWiiSimulator {
 
     // apply the selected kick force to the copter
     private void KickCopter_Click(object sender, EventArgs e) {
-      kickForce = KickForceTrack.Value;
+      kickForce = KickForceTrack.Value / 10d;
     }
 
     // At this point, just do a cross convert and maintain display
