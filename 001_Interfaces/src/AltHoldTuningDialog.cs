@@ -30,7 +30,7 @@ namespace MultiWii
 
         // We'll use this windows method to stop screen updating when it might cause flicker
         [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
-        static extern long LockWindowUpdate(long Handle);
+        static extern bool LockWindowUpdate(IntPtr Handle);
 
         public bool HasChanged
         {
@@ -155,7 +155,7 @@ namespace MultiWii
 
         private void updateOutputCenterBar(PictureBox bar, double value) 
         {
-            LockWindowUpdate(this.Handle.ToInt64());
+            LockWindowUpdate(this.Handle);
             value = Math.Min(Math.Max(value, -1), 1);
             bar.Top = OutputBarBackground.Top + OutputBarBackground.Height / 2;
             int h = (int)(-OutputBarBackground.Height * value / 2);
@@ -166,16 +166,16 @@ namespace MultiWii
             }
             else
                 bar.Height = h;
-            LockWindowUpdate(0);
+            LockWindowUpdate(IntPtr.Zero);
         }
 
         private void updateOutputPositiveBar(PictureBox bar, double value)
         {
-            LockWindowUpdate(this.Handle.ToInt64());
+            LockWindowUpdate(this.Handle);
             value = Math.Min(Math.Max(value, -1), 1);
             bar.Top = OutputBarBackground.Bottom - (int)(OutputBarBackground.Height * value);
             bar.Height = OutputBarBackground.Bottom - bar.Top;
-            LockWindowUpdate(0);
+            LockWindowUpdate(IntPtr.Zero);
         }
 
         private void OnPIDTrackBarChanged(object sender, EventArgs e)
