@@ -139,6 +139,11 @@ namespace Tests
             Thread.Sleep(50);
         }
 
+        void SendLater(int milliseconds, byte[] bytes)
+        {
+            new Thread(() => { Thread.Sleep(milliseconds); board.Write(bytes, 0, bytes.Length); }).Start();
+        }
+
         byte[] Received(int count)
         {
             byte[] bytes = new byte[count];
@@ -169,6 +174,12 @@ namespace Tests
 
             Send(LogFrame(2500000));
             Assert.Equal(new[] { 2.5, 7, -5, 512, -2, 1, 3, 200, -100, 300, -4, 1234, 90 }, link.ReadArray());
+
+            // a frame that arrives in two pieces is read whole
+            byte[] frame = LogFrame(3000000);
+            Send(frame.Take(10).ToArray());
+            SendLater(100, frame.Skip(10).ToArray());
+            Assert.Equal(3, link.ReadArray()[0]);
 
             link.Disconnect();
             Assert.Equal('l', (char)board.ReadByte());
@@ -201,6 +212,12 @@ namespace Tests
             link.Connect();
             Send(Frame(1, -1, 512));
             Assert.Equal(new short[] { 1, -1, 512 }, link.ReadDirect(3));
+
+            // the rest of a frame that comes after ReadDirect's one-second wait is still read
+            byte[] frame = Frame(2, -2, 1024);
+            Send(frame.Take(3).ToArray());
+            SendLater(1200, frame.Skip(3).ToArray());
+            Assert.Equal(new short[] { 2, -2, 1024 }, link.ReadDirect(3));
         }
 
         [Fact]

@@ -46,6 +46,13 @@ namespace MultiWii
             dev.ReadLine();
             Console.WriteLine(resyncs++);
         }
+        int ReadAll(byte[] buf, int count)
+        {
+            int read = 0;
+            while (read < count)
+                read += dev.Read(buf, read, count - read);
+            return read;
+        }
         public SensorData Read()
         {
             if (dev == null)
@@ -56,7 +63,7 @@ namespace MultiWii
                     dev.Write(RequestDataString);
 
                 byte[] buf = new byte[125];
-                if (dev.Read(buf, 0, LogMessageLength) == LogMessageLength)
+                if (ReadAll(buf, LogMessageLength) == LogMessageLength)
                 {
                     if (buf[0] != 'L' || buf[LogMessageLength - 1] != '\n')
                     {
@@ -124,7 +131,7 @@ namespace MultiWii
                     else
                         System.Threading.Thread.Sleep(1);
 
-                if (dev.Read(buf, 0, words * 2 + 2) == words * 2 + 2)
+                if (ReadAll(buf, words * 2 + 2) == words * 2 + 2)
                 {
                     if (buf[0] != 'L' || buf[words * 2 + 2 - 1] != '\n')
                     {
