@@ -33,11 +33,11 @@ namespace Tests
         [Fact]
         public void GainsComeBackAndShowInTheirBoxes()
         {
-            dialog.PositionPID(1.5, 0.5, 0.7);
+            dialog.PositionPID(2.3, 0.5, 0.7);
             dialog.VelocityPID(2.5, 0.1, 0.3, 9.8);
-            Assert.Equal(new[] { 1.5, 0.5, 0.7 }, new[] { dialog.PositionKp, dialog.PositionKi, dialog.PositionKd });
+            Assert.Equal(new[] { 2.3, 0.5, 0.7 }, new[] { dialog.PositionKp, dialog.PositionKi, dialog.PositionKd });
             Assert.Equal(new[] { 2.5, 0.1, 0.3, 9.8 }, new[] { dialog.VelocityKp, dialog.VelocityKi, dialog.VelocityKd, dialog.GravityFeedForward });
-            Assert.Equal("1.5", Find<TextBox>("PositionKpValue").Text);
+            Assert.Equal("2.3", Find<TextBox>("PositionKpValue").Text);
             Assert.Equal("0.7", Find<TextBox>("PositionKdValue").Text);
             Assert.Equal("0.1", Find<TextBox>("VelocityKiValue").Text);
             Assert.Equal("9.8", Find<TextBox>("GravityFFValue").Text);

@@ -41,17 +41,17 @@ namespace MultiWii
         public double PositionKp
         {
             get { return (double)PositionKpTrack.Value / 100.0; }
-            set { PositionKpTrack.Value = (int)(value*100.0); hasChanged = true; }
+            set { PositionKpTrack.Value = (int)Math.Round(value*100.0); hasChanged = true; }
         }
         public double PositionKi
         {
             get { return (double)PositionKiTrack.Value / 100.0; }
-            set { PositionKiTrack.Value = (int)(value * 100.0); hasChanged = true; }
+            set { PositionKiTrack.Value = (int)Math.Round(value * 100.0); hasChanged = true; }
         }
         public double PositionKd
         {
             get { return (double)PositionKdTrack.Value / 100.0; }
-            set { PositionKdTrack.Value = (int)(value * 100.0); hasChanged = true; }
+            set { PositionKdTrack.Value = (int)Math.Round(value * 100.0); hasChanged = true; }
         }
         public double PositionControlMax
         {
@@ -75,22 +75,22 @@ namespace MultiWii
         public double VelocityKp
         {
             get { return (double)VelocityKpTrack.Value / 100.0; }
-            set { VelocityKpTrack.Value = (int)(value * 100.0); hasChanged = true; }
+            set { VelocityKpTrack.Value = (int)Math.Round(value * 100.0); hasChanged = true; }
         }
         public double VelocityKi
         {
             get { return (double)VelocityKiTrack.Value / 100.0; }
-            set { VelocityKiTrack.Value = (int)(value * 100.0); hasChanged = true; }
+            set { VelocityKiTrack.Value = (int)Math.Round(value * 100.0); hasChanged = true; }
         }
         public double VelocityKd
         {
             get { return (double)VelocityKdTrack.Value / 100.0; }
-            set { VelocityKdTrack.Value = (int)(value * 100.0); hasChanged = true; }
+            set { VelocityKdTrack.Value = (int)Math.Round(value * 100.0); hasChanged = true; }
         }
         public double GravityFeedForward
         {
             get { return (double)GravityFFTrack.Value / 10.0; }
-            set { GravityFFTrack.Value = (int)(value*10.0); hasChanged = true; }
+            set { GravityFFTrack.Value = (int)Math.Round(value*10.0); hasChanged = true; }
         }
         public double VelocityControlMax
         {
@@ -113,7 +113,7 @@ namespace MultiWii
         public double ThrottleLowPass
         {
             get { return (double)ThrottleAlphaTrack.Value / 1000.0; }
-            set { ThrottleAlphaTrack.Value = (int)(value * 1000.0); hasChanged = true; }
+            set { ThrottleAlphaTrack.Value = (int)Math.Round(value * 1000.0); hasChanged = true; }
         }
         public int ThrottleOutput 
         {
