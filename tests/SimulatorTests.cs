@@ -183,7 +183,7 @@ namespace Tests
             Click("AltitudeHoldEnable");
             Tick(60);
             Copter flown = form.Copter;
-            Click("button1");
+            Click("ResetButton");
             Assert.NotSame(flown, form.Copter);
             Assert.Equal(0, Altitude);
             Assert.Equal(0, form.Copter.Velocity.Z);

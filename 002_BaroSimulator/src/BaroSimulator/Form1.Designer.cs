@@ -42,7 +42,7 @@ namespace MultiWiiSimulator
             this.DesiredAltitude = new global::System.Windows.Forms.TextBox();
             this.label2 = new global::System.Windows.Forms.Label();
             this.VelocityDisplayMode = new global::System.Windows.Forms.Label();
-            this.button1 = new global::System.Windows.Forms.Button();
+            this.ResetButton = new global::System.Windows.Forms.Button();
             this.Barometer = new global::AGaugeApp.AGauge();
             this.Altitude = new global::AGaugeApp.AGauge();
             this.Thrust = new global::AGaugeApp.AGauge();
@@ -316,15 +316,15 @@ namespace MultiWiiSimulator
             this.VelocityDisplayMode.TabIndex = 23;
             this.VelocityDisplayMode.Text = "ACTUAL";
             // 
-            // button1
+            // ResetButton
             // 
-            this.button1.Location = new global::System.Drawing.Point(903, 41);
-            this.button1.Name = "button1";
-            this.button1.Size = new global::System.Drawing.Size(72, 23);
-            this.button1.TabIndex = 24;
-            this.button1.Text = "Reset";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new global::System.EventHandler(this.button1_Click);
+            this.ResetButton.Location = new global::System.Drawing.Point(903, 41);
+            this.ResetButton.Name = "ResetButton";
+            this.ResetButton.Size = new global::System.Drawing.Size(72, 23);
+            this.ResetButton.TabIndex = 24;
+            this.ResetButton.Text = "Reset";
+            this.ResetButton.UseVisualStyleBackColor = true;
+            this.ResetButton.Click += new global::System.EventHandler(this.ResetButton_Click);
             // 
             // Barometer
             // 
@@ -1117,7 +1117,7 @@ namespace MultiWiiSimulator
             this.Controls.Add(this.AltitudeHoldMarker);
             this.Controls.Add(this.AltitudeLevel);
             this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.ResetButton);
             this.Controls.Add(this.VelocityDisplayMode);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.DesiredAltitude);
@@ -1183,7 +1183,7 @@ namespace MultiWiiSimulator
         private global::System.Windows.Forms.TextBox DesiredAltitude;
         private global::System.Windows.Forms.Label label2;
         private global::System.Windows.Forms.Label VelocityDisplayMode;
-        private global::System.Windows.Forms.Button button1;
+        private global::System.Windows.Forms.Button ResetButton;
         private global::System.Windows.Forms.GroupBox groupBox3;
         private global::System.Windows.Forms.Button VelocityHold;
         private global::System.Windows.Forms.TextBox VelocityTrackValue;

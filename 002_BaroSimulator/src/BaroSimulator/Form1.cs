@@ -129,7 +129,7 @@ namespace MultiWiiSimulator {
     }
 
     // Reset
-    private void button1_Click(object sender, EventArgs e) {
+    private void ResetButton_Click(object sender, EventArgs e) {
       Reset();
     }
 
