@@ -10,13 +10,13 @@ namespace MultiWii
         {
             InitializeComponent();
             // setup the tag values to be the corresponding text boxes
-            PositionKpTrack.Tag = (object)PositionKpValue;
-            PositionKiTrack.Tag = (object)PositionKiValue;
-            PositionKdTrack.Tag = (object)PositionKdValue;
+            PositionKpTrack.Tag = PositionKpValue;
+            PositionKiTrack.Tag = PositionKiValue;
+            PositionKdTrack.Tag = PositionKdValue;
 
-            VelocityKpTrack.Tag = (object)VelocityKpValue;
-            VelocityKiTrack.Tag = (object)VelocityKiValue;
-            VelocityKdTrack.Tag = (object)VelocityKdValue;
+            VelocityKpTrack.Tag = VelocityKpValue;
+            VelocityKiTrack.Tag = VelocityKiValue;
+            VelocityKdTrack.Tag = VelocityKdValue;
 
             Running = false;
             PositionPID(4.5,0.5,0.0);
@@ -120,7 +120,7 @@ namespace MultiWii
             get { return throttle_output; }
             set
             {
-                throttle_output = value; updateOutputPositiveBar(ThrottleOutputBar, (double)(throttle_output-1000.0) / 1000.0);
+                throttle_output = value; updateOutputPositiveBar(ThrottleOutputBar, (throttle_output-1000.0) / 1000.0);
                 ThrottleOutputValue.Text = throttle_output.ToString();
             }
         }

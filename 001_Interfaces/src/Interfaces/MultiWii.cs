@@ -174,7 +174,7 @@ namespace MultiWii
                 return;
             byte[] buf = new byte[3];
             buf[0] = (byte)param_name;
-            buf[1] = (byte)value;
+            buf[1] = value;
             dev.Write(buf, 0, 3);
         }
         public void WriteParameter16(char param_name, short value)

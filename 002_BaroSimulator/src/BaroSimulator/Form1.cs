@@ -112,7 +112,7 @@ namespace MultiWiiSimulator {
         if (Math.Abs(kickForce) < 0.1)
           kickForce = 0;    // Stop at this point
       }
-      Copter.millis += (int)updateTimer.Interval;
+      Copter.millis += updateTimer.Interval;
       Copter.Tick();
       UpdateControls();
     }
