@@ -99,7 +99,7 @@ namespace MultiWiiSimulator {
       VelocityHold.Enabled = !Copter.AltitudeHold;
       VelocityHold.BackColor = Copter.VelocityHold || Copter.AltitudeHold ? Color.Lime : SystemColors.Control;
 
-      if ((Copter.Ticks % 30) == 0 && Copter.VelocityHold)
+      if ((Copter.Ticks % Copter.CyclesPerSecond) == 0 && Copter.VelocityHold)
         Copter.VelocityPID.DebugPrint("Velocity");
     }
 
