@@ -1,5 +1,5 @@
 // Stand-in for the AGauge dial control (AGaugeApp.AGauge), which SimForm's designer uses and no
-// package registry serves. Written from its callers in Form1.Designer.cs and Form1.cs: it draws a
+// package registry serves. Written from its callers in SimForm.Designer.cs and SimForm.cs: it draws a
 // dial from the properties they set; the properties that drawing does not need are plain ones.
 using System;
 using System.Drawing;
