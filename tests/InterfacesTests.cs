@@ -141,7 +141,7 @@ namespace Tests
 
         void SendLater(int milliseconds, byte[] bytes)
         {
-            new Thread(() => { Thread.Sleep(milliseconds); board.Write(bytes, 0, bytes.Length); }).Start();
+            new Thread(() => { Thread.Sleep(milliseconds); Send(bytes); }).Start();
         }
 
         byte[] Received(int count)
